@@ -7,6 +7,16 @@ namespace jalroRo.Test.Quick.Tests {
         T Get(T value);
     }
 
+    public class GenericInterfaceTestClass<T> : IInterfaceAA<T>, IInterfaceBB<T> {
+        public T GetValue(T value) {
+            return value;
+        }
+
+        public T Get(T value) {
+            return value;
+        }
+    }
+
     public class GenericInterfaceTests {
         public static int InterfaceTest1(int value) {
             var a = new GenericInterfaceTestClass<int>();
