@@ -8,8 +8,9 @@ namespace jalroRo.Internal {
 		static unsafe uint* free = (uint*)0x400000;
 
 		unsafe private static uint* AllocateMemory(uint size) {
+			var block = free;
 			free += size;
-			return free;
+			return block;
 		}
 
 		unsafe public static void* AllocateObject(
