@@ -24,7 +24,7 @@ namespace jalroRo.Internal {
 
 			var ptr = AllocateMemory(size);
 
-			var object_ = (uint*)ptr;
+			var object_ = ptr;
 
 			*object_++ = (uint)methodTable;
 			*object_++ = 0;
@@ -54,8 +54,7 @@ namespace jalroRo.Internal {
 			uint length)
 		{
 			// Strings are laid out as arrays with 2-byte elements, so length is a character count.
-			var stringObject = AllocateArray(methodTable, 2, length);
-			return stringObject;
+			return AllocateArray(methodTable, 2, length);
 		}
 
 		unsafe public static bool IsInstanceOfType(
